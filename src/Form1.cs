@@ -1,4 +1,3 @@
-using Guna.UI2.HtmlRenderer;
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;
@@ -61,7 +60,7 @@ namespace brirarex
                     string json = JsonConvert.SerializeObject(requestData);
                     var content = new StringContent(json, System.Text.Encoding.UTF8, "application/json");
 
-                    var response = await client.PostAsync("https://brirarex.example/API/check_login.php", content);
+                    var response = await client.PostAsync(cfg.ApiBaseUrl + "check_login.php", content);
                     string result = await response.Content.ReadAsStringAsync();
 
                     dynamic jsonResponse = JsonConvert.DeserializeObject(result);

@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using ZXing;
-using ZXing.Windows.Compatibility;
 using AForge.Video;
 using AForge.Video.DirectShow;
 

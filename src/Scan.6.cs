@@ -43,6 +43,15 @@ namespace brirarex
             return headCell;
         }
 
+        /// <summary>
+        /// The header cell as the full report calls it, with its two colours.
+        /// </summary>
+        private static PdfPCell CreateHeader(string text, BaseColor primaryBlue, BaseColor white)
+        {
+            PdfColors colors = new PdfColors { white = white, primaryBlue = primaryBlue };
+            return CreateHeaderCell(text, ref colors);
+        }
+
         private struct PdfColors
         {
             public BaseColor white;
