@@ -1,0 +1,5 @@
+<?php
+// Stand-in for the institute's web service: the IDs of every class.
+require __DIR__ . '/lib/common.php';
+
+reply(['success' => true, 'classes' => class_ids()]);
