@@ -170,9 +170,12 @@ namespace Guna.UI2.WinForms
 
     public class Guna2ComboBox : ComboBox
     {
-        public Guna2ComboBox()
+        /// <summary>Accepts the designers' Transparent, which Mono's ComboBox refuses even when
+        /// the style allows it, and keeps the window colour instead.</summary>
+        public override Color BackColor
         {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            get => base.BackColor;
+            set => base.BackColor = value.A < 255 ? SystemColors.Window : value;
         }
 
         public int BorderRadius { get; set; }
