@@ -248,8 +248,9 @@ namespace brirarex
         private async void dashboard_Load(object sender, EventArgs e)
         {
             await LoadCountsFromApi();
-            // Selecting a chart class redraws the chart, starting from the handler attached below.
-            LoadClassIDComboBox();
+            // Selecting a chart class redraws the chart, starting from the handler attached below,
+            // so the list is bound before it is attached and the chart opens on "Overall".
+            await LoadClassIDComboBox();
 
             classidtb.SelectedIndexChanged += comboBoxClassID_SelectedIndexChanged;
 
