@@ -594,7 +594,6 @@ namespace brirarex
             Controls.Add(guna2GroupBox5);
             Controls.Add(guna2GroupBox6);
             Controls.Add(guna2GroupBox7);
-            Font = new Font("Segoe UI", 9F);
             FormBorderStyle = FormBorderStyle.None;
             Name = "Scan";
             Text = "Scan";

@@ -89,7 +89,7 @@ namespace LiveCharts.WinForms
             base.OnPaint(e);
             Graphics g = e.Graphics;
             g.Clear(BackColor);
-            Rectangle plot = new Rectangle(Padding.Left + 60, Padding.Top + 20, Width - Padding.Horizontal - 70, Height - Padding.Vertical - 50);
+            Rectangle plot = new Rectangle(Padding.Left + 60, Padding.Top + 20, Width - Padding.Horizontal - 120, Height - Padding.Vertical - 50);
             if (plot.Width <= 0 || plot.Height <= 0) return;
 
             using (var axisPen = new Pen(ForeColor))

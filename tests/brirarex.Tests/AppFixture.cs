@@ -136,6 +136,9 @@ namespace brirarex.Tests
 
         public void Ui(Action action) => pump.Invoke(action);
 
+        /// <summary>Runs an action on the UI thread without waiting, for one that opens a dialog.</summary>
+        public void Post(Action action) => pump.BeginInvoke(action);
+
         /// <summary>Creates and shows a form or the main window on the UI thread.</summary>
         public T Show<T>(Func<T> create) where T : Form => Ui(() =>
         {
