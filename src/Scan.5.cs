@@ -60,7 +60,7 @@ namespace brirarex
                         // The inputs are cleared only on success, so a failed enrolment can be
                         // resent as typed.
                         searchbox.Clear();
-                        classidtb.Text = "";
+                        classidtb.SelectedIndex = -1;
                     }
                     else
                     {

@@ -125,7 +125,7 @@ namespace brirarex
 
                         // Clear inputs after success
                         StIDTextBox.Clear();
-                        classidtb.Text = "";
+                        classidtb.SelectedIndex = -1;
                     }
                     else
                     {

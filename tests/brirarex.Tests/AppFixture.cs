@@ -28,6 +28,7 @@ namespace brirarex.Tests
         private readonly Process php;
         private readonly Form pump;
         private readonly List<string> messages = new List<string>();
+        private dashb main;
 
         public AppFixture()
         {
@@ -48,7 +49,7 @@ namespace brirarex.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             };
-            start.EnvironmentVariables["BRIRAREX_API_DB"] = Path.Combine(WorkDir, "api.sqlite");
+            start.EnvironmentVariables["BRIRAREX_API_DB"] = Database;
             php = Process.Start(start);
             php.OutputDataReceived += (s, e) => { };
             php.ErrorDataReceived += (s, e) => { };
@@ -88,6 +89,8 @@ namespace brirarex.Tests
         }
 
         public string ApiBaseUrl { get; }
+
+        public string Database => Path.Combine(WorkDir, "api.sqlite");
 
         public string WorkDir { get; }
 
@@ -186,6 +189,30 @@ namespace brirarex.Tests
                 if (field != null) return (T)field.GetValue(owner);
             }
             throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Rows of the service's database, read with the PHP that serves it.</summary>
+        public Newtonsoft.Json.Linq.JArray Query(string sql)
+        {
+            var start = new ProcessStartInfo("php", "-r \"echo json_encode((new PDO('sqlite:' . $argv[1]))->query($argv[2])->fetchAll(PDO::FETCH_ASSOC));\" -- \"" + Database + "\" \"" + sql + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (Process process = Process.Start(start))
+            {
+                string json = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return Newtonsoft.Json.Linq.JArray.Parse(json);
+            }
+        }
+
+        /// <summary>Opens the main window and shows the screen behind one of its menu buttons.</summary>
+        public T OpenScreen<T>(string menuButton) where T : Control
+        {
+            main = main ?? Show(() => new dashb());
+            Click(main, menuButton);
+            return Ui(() => Field<Panel>(main, "contentPanel").Controls.OfType<T>().Single());
         }
 
         /// <summary>The text of a written PDF, through Debian's pdftotext.</summary>
