@@ -38,6 +38,7 @@ namespace brirarex.Tests
             WorkDir = Path.Combine(Path.GetTempPath(), "brirarex-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(WorkDir);
             Environment.CurrentDirectory = WorkDir;
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
 
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -211,6 +212,7 @@ namespace brirarex.Tests
         public T OpenScreen<T>(string menuButton) where T : Control
         {
             main = main ?? Show(() => new dashb());
+            Ui(main.Show);
             Click(main, menuButton);
             return Ui(() => Field<Panel>(main, "contentPanel").Controls.OfType<T>().Single());
         }

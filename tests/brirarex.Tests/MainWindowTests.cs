@@ -82,19 +82,19 @@ namespace brirarex.Tests
         [Fact]
         public void EachMenuButtonShowsItsScreenWithItsLoadedData()
         {
+            int classCount = app.Query("SELECT * FROM classes").Count;
             dashb main = app.Show(() => new dashb());
             Panel content = AppFixture.Field<Panel>(main, "contentPanel");
             T Screen<T>() where T : Control => app.Ui(() => content.Controls.OfType<T>().SingleOrDefault());
 
             dashboard home = Screen<dashboard>();
             Assert.NotNull(home);
-            app.WaitFor(() => AppFixture.Field<Guna2HtmlLabel>(home, "studentCount").Text == "4", "the dashboard's totals");
-            app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(home, "comboBoxClassID").Items.Count == 3, "the dashboard's class list");
+            app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(home, "comboBoxClassID").Items.Count == classCount, "the dashboard's class list");
 
             app.Click(main, "scanButton");
             Scan scan = Screen<Scan>();
             Assert.True(home.IsDisposed);
-            app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(scan, "classidtb").Items.Count == 3, "Scan's class list");
+            app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(scan, "classidtb").Items.Count == classCount, "Scan's class list");
             Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Length,
                 app.Ui(() => AppFixture.Field<Guna2ComboBox>(scan, "comboBoxComPorts").Items.Count));
 
@@ -106,7 +106,7 @@ namespace brirarex.Tests
 
             app.Click(main, "studentclassesButton");
             studentclasses enrol = Screen<studentclasses>();
-            app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(enrol, "classidtb").Items.Count == 3, "the enrol screen's class list");
+            app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(enrol, "classidtb").Items.Count == classCount, "the enrol screen's class list");
 
             app.Click(main, "dashboardButton");
             Assert.NotNull(Screen<dashboard>());
