@@ -151,7 +151,11 @@ namespace brirarex.Tests
             return form;
         });
 
-        public void Click(object owner, string button) => Ui(() => Field<Button>(owner, button).PerformClick());
+        /// <summary>Raises a button's Click, so the handlers that the designer wired run even while
+        /// a message box of earlier async work keeps the window disabled.</summary>
+        public void Click(object owner, string button) => Ui(() => typeof(Control)
+            .GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(Field<Button>(owner, button), new object[] { EventArgs.Empty }));
 
         public void WaitFor(Func<bool> condition, string what, int milliseconds = 20000)
         {

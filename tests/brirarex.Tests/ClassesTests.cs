@@ -71,12 +71,13 @@ namespace brirarex.Tests
             {
                 Box(enrol, "StIDTextBox").Text = "S003";
                 classList.SelectedItem = "PHY2026";
-                AppFixture.Field<Guna2Button>(enrol, "Submit_Button").PerformClick();
             });
             Enrol();
+            app.Click(enrol, "Submit_Button");
             app.WaitForMessage("Student S003 enrolled in class PHY2026.");
             Assert.Equal("", app.Ui(() => Box(enrol, "StIDTextBox").Text + classList.Text));
             Enrol();
+            app.Click(enrol, "Submit_Button");
             app.WaitForMessage("Student S003 is already enrolled in class PHY2026.");
             Assert.Single(app.Query("SELECT * FROM enrolments WHERE student_id = 'S003' AND class_id = 'PHY2026'"));
         }

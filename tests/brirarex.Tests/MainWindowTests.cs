@@ -25,7 +25,7 @@ namespace brirarex.Tests
 
         private SettingsForm OpenConfiguration(Form1 login)
         {
-            app.Post(() => AppFixture.Field<Button>(login, "btnSettings").PerformClick());
+            app.Post(() => app.Click(login, "btnSettings"));
             app.WaitFor(() => Application.OpenForms.OfType<SettingsForm>().Any(f => f.Visible), "the settings dialog");
             return app.Ui(() => Application.OpenForms.OfType<SettingsForm>().First());
         }
