@@ -255,7 +255,7 @@ namespace brirarex
             guna2HtmlLabel7.ForeColor = Color.Gray;
             guna2HtmlLabel7.Location = new Point(15, 266);
             guna2HtmlLabel7.Name = "guna2HtmlLabel7";
-            guna2HtmlLabel7.Text = "Enter, scan or find a Student ID, then choose class, month and year.";
+            guna2HtmlLabel7.Text = "Enter, scan or find a Student ID.";
             // 
             // guna2GroupBox2
             // 
