@@ -16,9 +16,9 @@ namespace brirarex.Tests
         public DashboardTests(AppFixture app)
         {
             this.app = app;
+            app.ClearMessages();
             home = app.OpenScreen<dashboard>("dashboardButton");
             app.WaitFor(() => AppFixture.Field<Guna2ComboBox>(home, "comboBoxClassID").Items.Count > 0, "the dashboard's class list");
-            app.ClearMessages();
         }
 
         private CartesianChart Chart => AppFixture.Field<CartesianChart>(home, "cartesianChart1");
@@ -47,6 +47,7 @@ namespace brirarex.Tests
             app.Settle(500);
             var overall = Drawn();
             Assert.Equal("Overall Income", overall.title);
+            Assert.DoesNotContain(app.Messages, m => m.StartsWith("No data found"));
             decimal november = (decimal)(double)app.Query("SELECT SUM(Payment) AS s FROM payments WHERE Month = 'November' AND Year = 2026")[0]["s"];
             Assert.Equal(november, overall.values[Array.IndexOf(overall.labels, "November-2026")]);
             Assert.Equal("September-2026", overall.labels[0]);
