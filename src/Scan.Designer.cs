@@ -519,9 +519,9 @@ namespace brirarex
             // btnStartQR
             // 
             btnStartQR.ForeColor = Color.White;
-            btnStartQR.Location = new Point(15, 35);
+            btnStartQR.Location = new Point(15, 25);
             btnStartQR.Name = "btnStartQR";
-            btnStartQR.Size = new Size(150, 36);
+            btnStartQR.Size = new Size(150, 34);
             btnStartQR.Text = "Start QR Scan";
             btnStartQR.TabIndex = 18;
             btnStartQR.Click += btnStartQR_Click;
@@ -530,7 +530,7 @@ namespace brirarex
             // 
             guna2HtmlLabel5.BackColor = Color.Transparent;
             guna2HtmlLabel5.ForeColor = Color.Gray;
-            guna2HtmlLabel5.Location = new Point(175, 44);
+            guna2HtmlLabel5.Location = new Point(15, 65);
             guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             guna2HtmlLabel5.Text = "Show the QR code to the camera";
             // 

@@ -130,8 +130,35 @@ namespace Guna.UI2.WinForms
             set => Text = value;
         }
 
-        /// <summary>Held only: the WinForms text box of net48 has no placeholder to show it.</summary>
-        public string PlaceholderText { get; set; }
+        private string placeholderText;
+
+        /// <summary>Drawn in grey over the box while it is empty, since the WinForms text box of
+        /// net48 has no placeholder; Text stays what was typed.</summary>
+        public string PlaceholderText
+        {
+            get => placeholderText;
+            set
+            {
+                placeholderText = value;
+                Invalidate();
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate();
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x000F && TextLength == 0 && !string.IsNullOrEmpty(placeholderText))
+            {
+                using (Graphics g = CreateGraphics())
+                    TextRenderer.DrawText(g, placeholderText, Font, new Point(1, 1), Color.Gray);
+            }
+        }
 
         public Color FillColor
         {
