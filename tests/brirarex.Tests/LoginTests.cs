@@ -42,11 +42,12 @@ namespace brirarex.Tests
         public void SeededUserLogsInAndTheMainWindowOpens()
         {
             Form1 form = app.Show(() => new Form1());
+            var earlier = app.Ui(() => Application.OpenForms.OfType<dashb>().ToList());
             Type(form, "admin", "admin123");
             app.Click(form, "loginButton");
 
             app.WaitForMessage("Login Successful! Welcome admin");
-            app.WaitFor(() => Application.OpenForms.OfType<dashb>().Any(d => d.Visible), "the main window");
+            app.WaitFor(() => Application.OpenForms.OfType<dashb>().Any(d => d.Visible && !earlier.Contains(d)), "the main window");
             Assert.False(app.Ui(() => form.Visible));
             app.Ui(() =>
             {
