@@ -35,7 +35,8 @@ namespace brirarex
                     return new UserSettings(); // return defaults
 
                 string json = File.ReadAllText(FilePath);
-                return JsonConvert.DeserializeObject<UserSettings>(json);
+                // An empty or blank file deserializes to null, which gives the defaults too.
+                return JsonConvert.DeserializeObject<UserSettings>(json) ?? new UserSettings();
             }
             catch
             {

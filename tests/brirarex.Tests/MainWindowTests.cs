@@ -80,6 +80,17 @@ namespace brirarex.Tests
         }
 
         [Fact]
+        public void BlankSettingsFileOpensConfigurationEmpty()
+        {
+            File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "brirarex", "settings.json"), " ");
+            Form1 login = app.Show(() => new Form1());
+            SettingsForm dialog = OpenConfiguration(login);
+            Assert.Equal("", app.Ui(() => AppFixture.Field<Guna2TextBox>(dialog, "ApiBaseUrlTB").Text));
+            app.Ui(dialog.Close);
+            app.Ui(login.Close);
+        }
+
+        [Fact]
         public void EachMenuButtonShowsItsScreenWithItsLoadedData()
         {
             int classCount = app.Query("SELECT * FROM classes").Count;
