@@ -80,6 +80,8 @@ namespace brirarex
             videoDevices = new FilterInfoCollection(FilterCategory.VideoInputDevice);
             if (videoDevices.Count > 0)
             {
+                // A camera already running is stopped first, so a second click leaves one capture.
+                StopCamera();
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
                 videoSource.NewFrame += VideoSource_NewFrame;
                 videoSource.Start();
@@ -103,7 +105,9 @@ namespace brirarex
                     Bitmap safeBitmap = (Bitmap)bitmap.Clone();
 
                     // อัปเดต UI บน UI thread
-                    this.Invoke(new MethodInvoker(() =>
+                    // BeginInvoke does not wait for the UI thread, which may be waiting in
+                    // StopCamera for this thread to end.
+                    this.BeginInvoke(new MethodInvoker(() =>
                     {
                         // This disposes the previous frame before replacing it. Without it, every
                         // frame's bitmap stays alive until the garbage collector runs.
@@ -121,9 +125,9 @@ namespace brirarex
                             // later frames from decoding the same code while the check is running.
                             qrScanning = false;
                             string qrStudentID = result.Text;
-                            // Invoke returns when this lambda reaches its first await. The capture
-                            // thread does not wait for the API check or the delay.
-                            this.Invoke(new MethodInvoker(async () =>
+                            // The capture thread does not wait for the UI thread, the API check
+                            // or the delay.
+                            this.BeginInvoke(new MethodInvoker(async () =>
                             {
                                 searchbox.Text = qrStudentID;
                                 await CheckAccessAPI(qrStudentID);

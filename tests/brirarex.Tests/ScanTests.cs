@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using AForge.Video.DirectShow;
 using Guna.UI2.WinForms;
@@ -177,6 +178,23 @@ namespace brirarex.Tests
                 app.Click(scan, "btnStartQR");
                 app.WaitFor(() => Text("searchbox") == "S001", "the decoded ID in the search box");
                 app.WaitFor(() => Text("statusOutput") == "Attendance recorded", "the access check and attendance");
+
+                // A second click stops the running camera before it starts another.
+                VideoCaptureDevice first = AppFixture.Field<VideoCaptureDevice>(scan, "videoSource");
+                app.Click(scan, "btnStartQR");
+                Assert.False(first.IsRunning);
+
+                // Leaving the screen while a frame waits for the busy UI thread stops the camera.
+                VideoCaptureDevice second = AppFixture.Field<VideoCaptureDevice>(scan, "videoSource");
+                var left = new ManualResetEventSlim();
+                app.Post(() =>
+                {
+                    Thread.Sleep(500);
+                    app.OpenScreen<dashboard>("dashboardButton");
+                    left.Set();
+                });
+                Assert.True(left.Wait(10000), "leaving Scan hung");
+                Assert.False(second.IsRunning);
             }
             finally
             {
