@@ -145,9 +145,10 @@ namespace brirarex
                 // arrives, so the reader must end each tag with one.
                 string tag = serialPort.ReadLine().Trim();
 
-                // Controls may only be touched on the UI thread. Invoke runs the lambda there, but
-                // the serial thread waits only until its first await, not for the whole lookup.
-                Invoke(new Func<Task>(async () =>
+                // Controls may only be touched on the UI thread. BeginInvoke runs the lambda there
+                // without the serial thread waiting, so closing the port on the UI thread cannot
+                // wait on it.
+                BeginInvoke(new Func<Task>(async () =>
                 {
                     searchbox.Text = tag;
                     await CheckAccessAPI(tag);

@@ -49,11 +49,13 @@ namespace brirarex
                 // ReadLine blocks until a newline arrives, so the reader must end each tag with
                 // one; Trim drops the trailing carriage return.
                 string tag = serialPort.ReadLine().Trim();
-                MessageBox.Show($"Received tag: {tag}");
+                // The box is shown on the UI thread, so the reader's thread goes on.
+                BeginInvoke(new MethodInvoker(() => MessageBox.Show($"Received tag: {tag}")));
 
-                // DataReceived fires on a worker thread, so the text box must be set through
-                // Invoke on the UI thread.
-                Invoke(new MethodInvoker(() =>
+                // DataReceived fires on a worker thread, so the text box must be set on the UI
+                // thread, through BeginInvoke, which does not wait for it: a Close there waits
+                // for this thread.
+                BeginInvoke(new MethodInvoker(() =>
                 {
                     TeacherIDTB.Text = tag;
                 }));
@@ -233,6 +235,8 @@ namespace brirarex
             {
                 components.Dispose();
             }
+            // A port still connected is released with the screen, so it can be opened again.
+            if (disposing) serialPort?.Dispose();
             base.Dispose(disposing);
         }
 

@@ -10,6 +10,8 @@ namespace brirarex
             {
                 components.Dispose();
             }
+            // A port still connected is released with the screen, so it can be opened again.
+            if (disposing) serialPort?.Dispose();
             base.Dispose(disposing);
         }
 

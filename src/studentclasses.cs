@@ -30,12 +30,12 @@ namespace brirarex
             {
                 string tag = serialPort.ReadLine().Trim(); // read incoming tag from serial
 
-                // For debugging
-                MessageBox.Show("Received tag: " + tag);
+                // For debugging; shown on the UI thread, so the reader's thread goes on.
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show("Received tag: " + tag)));
 
                 // Controls may only be touched on the UI thread, so the text update is marshalled
-                // with Invoke.
-                this.Invoke(new MethodInvoker(() =>
+                // with BeginInvoke, which does not wait for it: a Close there waits for this thread.
+                this.BeginInvoke(new MethodInvoker(() =>
                 {
                     StIDTextBox.Text = tag;
                 }));

@@ -99,6 +99,15 @@ namespace brirarex.Tests
 
                 app.Click(form, "guna2Button1");
                 app.WaitForMessage("Error closing COM4");
+
+                // A port left connected is released when the screen is left.
+                if (ports.Length == 0) continue;
+                app.Ui(() => portList.SelectedIndex = 0);
+                app.Click(form, "btnConnect");
+                app.WaitForMessage("Connected to " + ports[0]);
+                var port = AppFixture.Field<System.IO.Ports.SerialPort>(form, "serialPort");
+                app.OpenScreen<dashboard>("dashboardButton");
+                Assert.False(port.IsOpen);
             }
         }
     }

@@ -219,6 +219,15 @@ namespace brirarex.Tests
 
             app.Click(scan, "guna2Button1");
             app.WaitForMessage("Error closing COM4");
+
+            // A port left connected is released when the screen is left.
+            if (ports.Length == 0) return;
+            app.Ui(() => Combo("comboBoxComPorts").SelectedIndex = 0);
+            app.Click(scan, "changeconnection");
+            app.WaitForMessage("Connected to " + ports[0]);
+            var port = AppFixture.Field<System.IO.Ports.SerialPort>(scan, "serialPort");
+            app.OpenScreen<dashboard>("dashboardButton");
+            Assert.False(port.IsOpen);
         }
     }
 }
