@@ -317,8 +317,10 @@ namespace brirarex
                 // A4 page with 25-point left and right margins and 30-point top and bottom
                 // margins, where a point is 1/72 inch.
                 iTextSharp.text.Document doc = new iTextSharp.text.Document(PageSize.A4, 25f, 25f, 30f, 30f);
-                // FileMode.Create overwrites an existing file of the same name.
-                PdfWriter.GetInstance(doc, new FileStream(filePath, FileMode.Create));
+                // FileMode.Create overwrites an existing file of the same name. The stream is
+                // closed on leaving the try, so a row that fails leaves no locked file.
+                using var stream = new FileStream(filePath, FileMode.Create);
+                PdfWriter.GetInstance(doc, stream);
                 doc.Open();
 
                 // Fonts

@@ -59,8 +59,11 @@ namespace brirarex
                                 {
                                     byte[] imgBytes = await http.GetByteArrayAsync(photoUrl);
                                     using (MemoryStream ms = new MemoryStream(imgBytes))
+                                    using (Image photo = Image.FromStream(ms))
                                     {
-                                        pictureBox1.Image = Image.FromStream(ms);
+                                        // A copy, since an image read from a stream needs that
+                                        // stream for as long as it is drawn.
+                                        pictureBox1.Image = new Bitmap(photo);
                                     }
                                 }
                             }
@@ -154,7 +157,7 @@ namespace brirarex
                     }
                 }
             }
-            catch (JsonSerializationException jsonEx)
+            catch (JsonException jsonEx)
             {
                 // This handler must stay before the general one, because C# rejects a specific
                 // catch placed after a general catch.

@@ -71,8 +71,10 @@ namespace brirarex
                     // Start PDF creation
                     var doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4, 40, 40, 50, 50);
                     // FileMode.Create replaces an earlier report for the same student ID, because
-                    // the file name depends only on that ID.
-                    PdfWriter.GetInstance(doc, new FileStream(filePath, FileMode.Create));
+                    // the file name depends only on that ID. The stream is closed on leaving this
+                    // block, so a reply that fails half-way leaves no locked file.
+                    using var stream = new FileStream(filePath, FileMode.Create);
+                    PdfWriter.GetInstance(doc, stream);
                     // The document must be opened before anything is added to it.
                     doc.Open();
 

@@ -216,8 +216,11 @@ namespace brirarex
                                 {
                                     byte[] imgBytes = await http.GetByteArrayAsync(photoUrl);
                                     using (var ms = new MemoryStream(imgBytes))
+                                    using (Image photo = Image.FromStream(ms))
                                     {
-                                        pictureBox1.Image = Image.FromStream(ms);
+                                        // A copy, since an image read from a stream needs that
+                                        // stream for as long as it is drawn.
+                                        pictureBox1.Image = new Bitmap(photo);
                                     }
                                 }
                             }
