@@ -29,33 +29,17 @@ namespace brirarex
         }
 
         /// <summary>
-        /// Header cells put bold 12-point Arial in the struct's white on primaryBlue, with 5 points
-        /// of padding, one more than body cells.
-        /// </summary>
-        private static PdfPCell CreateHeaderCell(string text, ref PdfColors colors)
-        {
-            Font headFont = FontFactory.GetFont("Arial", 12f, iTextSharp.text.Font.BOLD, colors.white);
-            PdfPCell headCell = new PdfPCell(new Phrase(text, headFont));
-            headCell.BackgroundColor = colors.primaryBlue;
-            // 1 is iTextSharp's centred alignment.
-            headCell.HorizontalAlignment = 1;
-            headCell.Padding = 5f;
-            return headCell;
-        }
-
-        /// <summary>
-        /// The header cell as the full report calls it, with its two colours.
+        /// Header cells put bold 12-point Arial in white on primaryBlue, with 5 points of padding,
+        /// one more than body cells.
         /// </summary>
         private static PdfPCell CreateHeader(string text, BaseColor primaryBlue, BaseColor white)
         {
-            PdfColors colors = new PdfColors { white = white, primaryBlue = primaryBlue };
-            return CreateHeaderCell(text, ref colors);
-        }
-
-        private struct PdfColors
-        {
-            public BaseColor white;
-            public BaseColor primaryBlue;
+            Font headFont = FontFactory.GetFont("Arial", 12f, iTextSharp.text.Font.BOLD, white);
+            PdfPCell headCell = new PdfPCell(new Phrase(text, headFont));
+            headCell.BackgroundColor = primaryBlue;
+            headCell.HorizontalAlignment = Element.ALIGN_CENTER;
+            headCell.Padding = 5f;
+            return headCell;
         }
     }
     }
