@@ -10,16 +10,10 @@ using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.draw;
 using System.IO;
 using System.Diagnostics;
-using System.Net.Http;
 using System.Collections.Generic;
-using System.Net.Http.Json;
-using System.Threading.Tasks;
-using Newtonsoft.Json;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
 using System.IO.Ports;
-using System;
-using System.Windows.Forms;
 
 namespace brirarex
 {
