@@ -20,9 +20,9 @@ namespace brirarex
         private Guna2Button Submit_Button;
         private Label label3;
         private Guna2TextBox PriceTB;
-        private Label umailtxt;
+        private Label BatchLBL;
         private Guna2TextBox BatchTB;
-        private Label cuntactnumLBL;
+        private Label SubjectLBL;
         private Guna2TextBox SubjectTB;
         private Label label2;
         private Guna2TextBox TeacherIDTB;
@@ -270,9 +270,9 @@ namespace brirarex
             Submit_Button = new Guna2Button();
             label3 = new Label();
             PriceTB = new Guna2TextBox();
-            umailtxt = new Label();
+            BatchLBL = new Label();
             BatchTB = new Guna2TextBox();
-            cuntactnumLBL = new Label();
+            SubjectLBL = new Label();
             SubjectTB = new Guna2TextBox();
             label2 = new Label();
             TeacherIDTB = new Guna2TextBox();
@@ -376,15 +376,15 @@ namespace brirarex
             PriceTB.Size = new Size(189, 35);
             PriceTB.TabIndex = 38;
             // 
-            // umailtxt
+            // BatchLBL
             // 
-            umailtxt.AutoSize = true;
-            umailtxt.Font = new Font("Segoe UI", 11.25F);
-            umailtxt.Location = new Point(598, 151);
-            umailtxt.Name = "umailtxt";
-            umailtxt.Size = new Size(46, 20);
-            umailtxt.TabIndex = 37;
-            umailtxt.Text = "Batch";
+            BatchLBL.AutoSize = true;
+            BatchLBL.Font = new Font("Segoe UI", 11.25F);
+            BatchLBL.Location = new Point(598, 151);
+            BatchLBL.Name = "BatchLBL";
+            BatchLBL.Size = new Size(46, 20);
+            BatchLBL.TabIndex = 37;
+            BatchLBL.Text = "Batch";
             // 
             // BatchTB
             // 
@@ -407,15 +407,15 @@ namespace brirarex
             BatchTB.Size = new Size(191, 36);
             BatchTB.TabIndex = 36;
             // 
-            // cuntactnumLBL
+            // SubjectLBL
             // 
-            cuntactnumLBL.AutoSize = true;
-            cuntactnumLBL.Font = new Font("Segoe UI", 11.25F);
-            cuntactnumLBL.Location = new Point(326, 151);
-            cuntactnumLBL.Name = "cuntactnumLBL";
-            cuntactnumLBL.Size = new Size(58, 20);
-            cuntactnumLBL.TabIndex = 35;
-            cuntactnumLBL.Text = "Subject";
+            SubjectLBL.AutoSize = true;
+            SubjectLBL.Font = new Font("Segoe UI", 11.25F);
+            SubjectLBL.Location = new Point(326, 151);
+            SubjectLBL.Name = "SubjectLBL";
+            SubjectLBL.Size = new Size(58, 20);
+            SubjectLBL.TabIndex = 35;
+            SubjectLBL.Text = "Subject";
             // 
             // SubjectTB
             // 
@@ -582,8 +582,8 @@ namespace brirarex
             guna2GroupBox1.Controls.Add(label1);
             guna2GroupBox1.Controls.Add(label3);
             guna2GroupBox1.Controls.Add(ClassNameTB);
-            guna2GroupBox1.Controls.Add(cuntactnumLBL);
-            guna2GroupBox1.Controls.Add(umailtxt);
+            guna2GroupBox1.Controls.Add(SubjectLBL);
+            guna2GroupBox1.Controls.Add(BatchLBL);
             guna2GroupBox1.Controls.Add(SubjectTB);
             guna2GroupBox1.Controls.Add(BatchTB);
             guna2GroupBox1.Controls.Add(PriceTB);
