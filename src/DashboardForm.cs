@@ -193,7 +193,7 @@ namespace brirarex
         /// <summary>
         /// Wired to classidtb in dashboard_Load, it redraws the chart for the chosen class ID.
         /// </summary>
-        private void comboBoxClassID_SelectedIndexChanged(object sender, EventArgs e)
+        private void classidtb_SelectedIndexChanged(object sender, EventArgs e)
         {
             string selectedClassID = classidtb.SelectedItem.ToString();
             LoadPaymentsChartAPI(selectedClassID);
@@ -252,7 +252,7 @@ namespace brirarex
             // so the list is bound before it is attached and the chart opens on "Overall".
             await LoadClassIDComboBox();
 
-            classidtb.SelectedIndexChanged += comboBoxClassID_SelectedIndexChanged;
+            classidtb.SelectedIndexChanged += classidtb_SelectedIndexChanged;
 
             LoadPaymentsChartAPI("Overall");
         }
